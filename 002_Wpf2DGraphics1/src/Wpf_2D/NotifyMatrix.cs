@@ -49,8 +49,7 @@ namespace Wpf_2D
                 if (PropertyChanged != null)
                 {
                     PropertyChanged(this, new PropertyChangedEventArgs("M11"));
-                    // Only M11 also announces "Matrix"; the other elements announce only their own
-                    // name.
+                    // Every element also announces "Matrix", which the drawing listens for.
                     PropertyChanged(this, new PropertyChangedEventArgs("Matrix"));
                 }
             }
@@ -63,7 +62,10 @@ namespace Wpf_2D
             { 
                 matrix.M12 = value;
                 if (PropertyChanged != null)
+                {
                     PropertyChanged(this, new PropertyChangedEventArgs("M12"));
+                    PropertyChanged(this, new PropertyChangedEventArgs("Matrix"));
+                }
             }
         }
         public double M21
@@ -73,7 +75,10 @@ namespace Wpf_2D
             { 
                 matrix.M21 = value;
                 if (PropertyChanged != null)
+                {
                     PropertyChanged(this, new PropertyChangedEventArgs("M21"));
+                    PropertyChanged(this, new PropertyChangedEventArgs("Matrix"));
+                }
             }
         }
         public double M22
@@ -83,7 +88,10 @@ namespace Wpf_2D
             { 
                 matrix.M22 = value;
                 if (PropertyChanged != null)
+                {
                     PropertyChanged(this, new PropertyChangedEventArgs("M22"));
+                    PropertyChanged(this, new PropertyChangedEventArgs("Matrix"));
+                }
             }
         }
         
@@ -94,7 +102,10 @@ namespace Wpf_2D
             { 
                 matrix.OffsetX = value;
                 if (PropertyChanged != null)
+                {
                     PropertyChanged(this, new PropertyChangedEventArgs("OffsetX"));
+                    PropertyChanged(this, new PropertyChangedEventArgs("Matrix"));
+                }
             }
         }
         public double OffsetY
@@ -104,19 +115,20 @@ namespace Wpf_2D
             { 
                 matrix.OffsetY = value;
                 if (PropertyChanged != null)
+                {
                     PropertyChanged(this, new PropertyChangedEventArgs("OffsetY"));
+                    PropertyChanged(this, new PropertyChangedEventArgs("Matrix"));
+                }
             }
         }
         public override string ToString()
         {
-            // Values run on without separators: identity gives "M11 = 1M12 = 0", then lines for
-            // M21/M22 and the offsets.
             return "M11 = " + matrix.M11 +
-                "M12 = " + matrix.M12 + 
+                ", M12 = " + matrix.M12 + 
                 "\nM21 = " + matrix.M21 + 
-                "M22 = " + matrix.M22 +
+                ", M22 = " + matrix.M22 +
                 "\nOffsetX = " + matrix.OffsetX +
-                "OffsetY = " + matrix.OffsetY;
+                ", OffsetY = " + matrix.OffsetY;
         }
         public event PropertyChangedEventHandler PropertyChanged;
     }

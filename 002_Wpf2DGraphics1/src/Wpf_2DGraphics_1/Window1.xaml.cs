@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using Wpf_2DGraphics_1.Properties;
+using Wpf_2D;
 
 namespace Wpf_2DGraphics_1
 {
@@ -25,6 +26,11 @@ namespace Wpf_2DGraphics_1
 
         private void TabItem_Matrix_GotFocus (object sender, RoutedEventArgs e)
         {
+            // Shows the matrix of the Polylines page, once that page has loaded.
+            grid_matrix.Children.Clear ();
+            Page page = frame_polylines.Content as Page;
+            if (page != null && page.DataContext is PolylinesData polylines)
+                grid_matrix.Children.Add (new TextBlock { Text = polylines.Matrix.ToString () });
         }
 
     }
