@@ -22,8 +22,7 @@ namespace Wpf_2DGraphics_1
             {
                 DrawingVisual dv = new DrawingVisual();
                 DrawingContext dc = dv.RenderOpen();
-                System.Windows.Media.Pen pen =
-                    new System.Windows.Media.Pen(Brushes.Red, 2.0);
+                Pen pen = new Pen(Brushes.Red, 2.0);
                 // Radii 40 and 20 centre an ellipse 80 wide and 40 tall on the click point.
                 dc.DrawEllipse(Brushes.Gainsboro, pen, pt, 40, 20);
                 // Drawn content is committed to the visual only when the context is closed, so
