@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Xml.XPath;
 
 namespace Wpf_Pages
 {

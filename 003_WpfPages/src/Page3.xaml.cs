@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
-using System.IO.Packaging;
 
 namespace Wpf_Pages
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Wpf_2DGraphics_1.Properties;
 using Wpf_2D;
 
 namespace Wpf_2DGraphics_1
